@@ -153,9 +153,10 @@ namespace YokoToTateC
                         parseStep = parse1(ychars[ci], sb);
                         break;
                     case 2:
-                        // parse2 never keeps the character it receives, so the second half of a
-                        // "\r\n" pair is consumed here.
+                        // Only the '\n' of a "\r\n" pair is consumed here; any other character is
+                        // read again in state 1.
                         parseStep = parse2(ychars[ci], sb);
+                        if (ychars[ci] != '\n' || ychars[ci - 1] != '\r') ci--;
                         // ylist already holds its own array, so the builder can be replaced for
                         // the next line.
                         sb = new StringBuilder();
