@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +78,40 @@ namespace YokoToTateC.Tests
         {
             // a→ａ→b→c, and the earlier rule c→d is not tried again; "xy z" is not a pair and is skipped.
             Assert.Equal("c\r\n", convert("a", false, true, true));
+        }
+
+        [Fact]
+        public void saveTextWritesTheTextAsGiven()
+        {
+            new FileOperation().saveText("ｄａ\r\n　ｃ\r\n", "tate.txt");
+            Assert.Equal("ｄａ\r\n　ｃ\r\n", File.ReadAllText("tate.txt", Encoding.UTF8));
+        }
+
+        [Fact]
+        public void savedFontsAndColoursComeBackOnTheNextStart()
+        {
+            // Bold and Italic are the styles that setText recognises.
+            using (MainForm form = new MainForm())
+            {
+                TextBox tate = find<TextBox>(form, "tateBox"), yoko = find<TextBox>(form, "yokoBox");
+                tate.Font = new Font(FontFamily.GenericSerif, 14.25f, FontStyle.Bold);
+                tate.ForeColor = Color.FromArgb(1, 2, 3);
+                tate.BackColor = Color.FromArgb(250, 240, 230);
+                yoko.Font = new Font(FontFamily.GenericMonospace, 9f, FontStyle.Italic);
+                yoko.ForeColor = Color.FromArgb(0, 0, 255);
+                yoko.BackColor = Color.FromArgb(255, 255, 128);
+                new FileOperation().saveTextProperties(tate, yoko);
+            }
+            using (MainForm form = new MainForm())
+            {
+                TextBox tate = find<TextBox>(form, "tateBox"), yoko = find<TextBox>(form, "yokoBox");
+                Assert.Equal(new Font(FontFamily.GenericSerif, 14.25f, FontStyle.Bold), tate.Font);
+                Assert.Equal(Color.FromArgb(1, 2, 3), tate.ForeColor);
+                Assert.Equal(Color.FromArgb(250, 240, 230), tate.BackColor);
+                Assert.Equal(new Font(FontFamily.GenericMonospace, 9f, FontStyle.Italic), yoko.Font);
+                Assert.Equal(Color.FromArgb(0, 0, 255), yoko.ForeColor);
+                Assert.Equal(Color.FromArgb(255, 255, 128), yoko.BackColor);
+            }
         }
     }
 }
