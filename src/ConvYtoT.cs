@@ -91,7 +91,7 @@ namespace YokoToTateC
         }
         private char convToZenkaku(char c)
         {
-            if (c == ' ') return '　';
+            if (c == ' ') return zenkSpace;
             // Printable ASCII maps to the full-width block. For example, 'A' (0x41) + 0xFEE0 gives
             // 0xFF21.
             if(c>=0x21 && c<= 0x7e)
