@@ -12,7 +12,7 @@ namespace YokoToTateC
         /// <summary>
         /// Relative names resolve against the current working directory.
         /// </summary>
-        private static readonly String textPorpF = "TextPropertyFile.txt";
+        private static readonly String textPropF = "TextPropertyFile.txt";
         private static readonly String charListF = "ConvCharList.txt";
 
         public FileOperation()
@@ -53,8 +53,8 @@ namespace YokoToTateC
 
         public void setTextProperties(TextBox tbox, TextBox ybox)
         {
-            if (!File.Exists(textPorpF)) return;
-            String[] lines = getLines(textPorpF);
+            if (!File.Exists(textPropF)) return;
+            String[] lines = getLines(textPropF);
             for (int i = 0; i < lines.Length; i++)
             {
                 String line = lines[i];
@@ -102,7 +102,7 @@ namespace YokoToTateC
             String yp = "Yoko" + "\t" + getFontProperties(ybox.Font);
             String yo = getColorProperties(ybox);
             // FileMode.Create truncates any existing file.
-            FileStream fs = new FileStream(textPorpF, FileMode.Create, FileAccess.Write);
+            FileStream fs = new FileStream(textPropF, FileMode.Create, FileAccess.Write);
             // The UTF-8 writer emits a BOM, which ReadAllLines detects when the file is read back.
             StreamWriter sw = new StreamWriter(fs, Encoding.UTF8);
             sw.Write(tp + "\t" + to + "\r\n");
