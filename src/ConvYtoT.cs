@@ -191,7 +191,7 @@ namespace YokoToTateC
                 char[] ys = list[i];
                 for (int j = 0; j < ys.Length; j++)
                 {
-                    sb.Append(ys[j] + "");
+                    sb.Append(ys[j]);
                 }
                 sb.Append("\r\n");
             }
